@@ -1,0 +1,353 @@
+using System.ComponentModel;
+using System.Drawing.Imaging;
+using System.Windows.Forms;
+using System.Threading;
+using System.Media;
+namespace _22
+{
+    public partial class Form1 : Form
+    {
+        /// <summary>
+        /// Holds the components registered with the form; Dispose below releases them together. It
+        /// can stay null when nothing was registered, which is why Dispose checks it before use.
+        /// </summary>
+        private System.ComponentModel.IContainer components;
+        /// <summary>
+        /// Each grid cell has its own field, named pictureBox{row}_{column}. The row runs from 1 to
+        /// 20 and the column from 1 to 12, both counted from 1, so the grid has 240 cells. For
+        /// example, pictureBox20_12 is the cell in row 20, column 12.
+        /// </summary>
+        private System.Windows.Forms.PictureBox pictureBox1_1;
+        private System.Windows.Forms.PictureBox pictureBox1_2;
+        private System.Windows.Forms.PictureBox pictureBox1_3;
+        private System.Windows.Forms.PictureBox pictureBox1_4;
+        private System.Windows.Forms.PictureBox pictureBox1_5;
+        private System.Windows.Forms.PictureBox pictureBox1_6;
+        private System.Windows.Forms.PictureBox pictureBox1_7;
+        private System.Windows.Forms.PictureBox pictureBox1_8;
+        private System.Windows.Forms.PictureBox pictureBox1_9;
+        private System.Windows.Forms.PictureBox pictureBox2_9;
+        private System.Windows.Forms.PictureBox pictureBox2_8;
+        private System.Windows.Forms.PictureBox pictureBox2_7;
+        private System.Windows.Forms.PictureBox pictureBox2_6;
+        private System.Windows.Forms.PictureBox pictureBox2_5;
+        private System.Windows.Forms.PictureBox pictureBox2_4;
+        private System.Windows.Forms.PictureBox pictureBox2_3;
+        private System.Windows.Forms.PictureBox pictureBox2_2;
+        private System.Windows.Forms.PictureBox pictureBox2_1;
+        private System.Windows.Forms.PictureBox pictureBox3_9;
+        private System.Windows.Forms.PictureBox pictureBox3_8;
+        private System.Windows.Forms.PictureBox pictureBox3_7;
+        private System.Windows.Forms.PictureBox pictureBox3_6;
+        private System.Windows.Forms.PictureBox pictureBox3_5;
+        private System.Windows.Forms.PictureBox pictureBox3_4;
+        private System.Windows.Forms.PictureBox pictureBox3_3;
+        private System.Windows.Forms.PictureBox pictureBox3_2;
+        private System.Windows.Forms.PictureBox pictureBox3_1;
+        private System.Windows.Forms.PictureBox pictureBox4_9;
+        private System.Windows.Forms.PictureBox pictureBox4_8;
+        private System.Windows.Forms.PictureBox pictureBox4_7;
+        private System.Windows.Forms.PictureBox pictureBox4_6;
+        private System.Windows.Forms.PictureBox pictureBox4_5;
+        private System.Windows.Forms.PictureBox pictureBox4_4;
+        private System.Windows.Forms.PictureBox pictureBox4_3;
+        private System.Windows.Forms.PictureBox pictureBox4_2;
+        private System.Windows.Forms.PictureBox pictureBox4_1;
+        private System.Windows.Forms.PictureBox pictureBox5_9;
+        private System.Windows.Forms.PictureBox pictureBox5_8;
+        private System.Windows.Forms.PictureBox pictureBox5_7;
+        private System.Windows.Forms.PictureBox pictureBox5_6;
+        private System.Windows.Forms.PictureBox pictureBox5_5;
+        private System.Windows.Forms.PictureBox pictureBox5_4;
+        private System.Windows.Forms.PictureBox pictureBox5_3;
+        private System.Windows.Forms.PictureBox pictureBox5_2;
+        private System.Windows.Forms.PictureBox pictureBox5_1;
+        private System.Windows.Forms.PictureBox pictureBox6_9;
+        private System.Windows.Forms.PictureBox pictureBox6_8;
+        private System.Windows.Forms.PictureBox pictureBox6_7;
+        private System.Windows.Forms.PictureBox pictureBox6_6;
+        private System.Windows.Forms.PictureBox pictureBox6_5;
+        private System.Windows.Forms.PictureBox pictureBox6_4;
+        private System.Windows.Forms.PictureBox pictureBox6_3;
+        private System.Windows.Forms.PictureBox pictureBox6_2;
+        private System.Windows.Forms.PictureBox pictureBox6_1;
+        private System.Windows.Forms.PictureBox pictureBox7_9;
+        private System.Windows.Forms.PictureBox pictureBox7_8;
+        private System.Windows.Forms.PictureBox pictureBox7_7;
+        private System.Windows.Forms.PictureBox pictureBox7_6;
+        private System.Windows.Forms.PictureBox pictureBox7_5;
+        private System.Windows.Forms.PictureBox pictureBox7_4;
+        private System.Windows.Forms.PictureBox pictureBox7_3;
+        private System.Windows.Forms.PictureBox pictureBox7_2;
+        private System.Windows.Forms.PictureBox pictureBox7_1;
+        private System.Windows.Forms.PictureBox pictureBox8_9;
+        private System.Windows.Forms.PictureBox pictureBox8_8;
+        private System.Windows.Forms.PictureBox pictureBox8_7;
+        private System.Windows.Forms.PictureBox pictureBox8_6;
+        private System.Windows.Forms.PictureBox pictureBox8_5;
+        private System.Windows.Forms.PictureBox pictureBox8_4;
+        private System.Windows.Forms.PictureBox pictureBox8_3;
+        private System.Windows.Forms.PictureBox pictureBox8_2;
+        private System.Windows.Forms.PictureBox pictureBox8_1;
+        private System.Windows.Forms.PictureBox pictureBox9_9;
+        private System.Windows.Forms.PictureBox pictureBox9_8;
+        private System.Windows.Forms.PictureBox pictureBox9_7;
+        private System.Windows.Forms.PictureBox pictureBox9_6;
+        private System.Windows.Forms.PictureBox pictureBox9_5;
+        private System.Windows.Forms.PictureBox pictureBox9_4;
+        private System.Windows.Forms.PictureBox pictureBox9_3;
+        private System.Windows.Forms.PictureBox pictureBox9_2;
+        private System.Windows.Forms.PictureBox pictureBox9_1;
+        private System.Windows.Forms.PictureBox pictureBox10_9;
+        private System.Windows.Forms.PictureBox pictureBox10_8;
+        private System.Windows.Forms.PictureBox pictureBox10_7;
+        private System.Windows.Forms.PictureBox pictureBox10_6;
+        private System.Windows.Forms.PictureBox pictureBox10_5;
+        private System.Windows.Forms.PictureBox pictureBox10_4;
+        private System.Windows.Forms.PictureBox pictureBox10_3;
+        private System.Windows.Forms.PictureBox pictureBox10_2;
+        private System.Windows.Forms.PictureBox pictureBox10_1;
+        private System.Windows.Forms.PictureBox pictureBox11_9;
+        private System.Windows.Forms.PictureBox pictureBox11_8;
+        private System.Windows.Forms.PictureBox pictureBox11_7;
+        private System.Windows.Forms.PictureBox pictureBox11_6;
+        private System.Windows.Forms.PictureBox pictureBox11_5;
+        private System.Windows.Forms.PictureBox pictureBox11_4;
+        private System.Windows.Forms.PictureBox pictureBox11_3;
+        private System.Windows.Forms.PictureBox pictureBox11_2;
+        private System.Windows.Forms.PictureBox pictureBox11_1;
+        private System.Windows.Forms.PictureBox pictureBox12_9;
+        private System.Windows.Forms.PictureBox pictureBox12_8;
+        private System.Windows.Forms.PictureBox pictureBox12_7;
+        private System.Windows.Forms.PictureBox pictureBox12_6;
+        private System.Windows.Forms.PictureBox pictureBox12_5;
+        private System.Windows.Forms.PictureBox pictureBox12_4;
+        private System.Windows.Forms.PictureBox pictureBox12_3;
+        private System.Windows.Forms.PictureBox pictureBox12_2;
+        private System.Windows.Forms.PictureBox pictureBox12_1;
+        private System.Windows.Forms.PictureBox pictureBox13_9;
+        private System.Windows.Forms.PictureBox pictureBox13_8;
+        private System.Windows.Forms.PictureBox pictureBox13_7;
+        private System.Windows.Forms.PictureBox pictureBox13_6;
+        private System.Windows.Forms.PictureBox pictureBox13_5;
+        private System.Windows.Forms.PictureBox pictureBox13_4;
+        private System.Windows.Forms.PictureBox pictureBox13_3;
+        private System.Windows.Forms.PictureBox pictureBox13_2;
+        private System.Windows.Forms.PictureBox pictureBox13_1;
+        private System.Windows.Forms.PictureBox pictureBox14_9;
+        private System.Windows.Forms.PictureBox pictureBox14_8;
+        private System.Windows.Forms.PictureBox pictureBox14_7;
+        private System.Windows.Forms.PictureBox pictureBox14_6;
+        private System.Windows.Forms.PictureBox pictureBox14_5;
+        private System.Windows.Forms.PictureBox pictureBox14_4;
+        private System.Windows.Forms.PictureBox pictureBox14_3;
+        private System.Windows.Forms.PictureBox pictureBox14_2;
+        private System.Windows.Forms.PictureBox pictureBox14_1;
+        private System.Windows.Forms.PictureBox pictureBox15_9;
+        private System.Windows.Forms.PictureBox pictureBox15_8;
+        private System.Windows.Forms.PictureBox pictureBox15_7;
+        private System.Windows.Forms.PictureBox pictureBox15_6;
+        private System.Windows.Forms.PictureBox pictureBox15_5;
+        private System.Windows.Forms.PictureBox pictureBox15_4;
+        private System.Windows.Forms.PictureBox pictureBox15_3;
+        private System.Windows.Forms.PictureBox pictureBox15_2;
+        private System.Windows.Forms.PictureBox pictureBox15_1;
+        private System.Windows.Forms.PictureBox pictureBox16_9;
+        private System.Windows.Forms.PictureBox pictureBox16_8;
+        private System.Windows.Forms.PictureBox pictureBox16_7;
+        private System.Windows.Forms.PictureBox pictureBox16_6;
+        private System.Windows.Forms.PictureBox pictureBox16_5;
+        private System.Windows.Forms.PictureBox pictureBox16_4;
+        private System.Windows.Forms.PictureBox pictureBox16_3;
+        private System.Windows.Forms.PictureBox pictureBox16_2;
+        private System.Windows.Forms.PictureBox pictureBox16_1;
+        private System.Windows.Forms.Label label1;
+        /// <summary>
+        /// The timer type is written out in full because both System.Threading and
+        /// System.Windows.Forms are imported, and each declares a Timer. Without the namespace the
+        /// compiler cannot tell which one is meant. This Windows Forms timer raises Tick on the UI
+        /// thread, so tick handlers can change the picture boxes directly.
+        /// </summary>
+        private System.Windows.Forms.Timer timer1;
+        private System.Windows.Forms.Timer timer2;
+        private System.Windows.Forms.Label label3;
+        /// <summary>
+        /// Rows 17 to 20 are declared here, away from rows 1 to 16. The order in which fields are
+        /// declared has no effect on the grid; only the row and column in each name place a cell.
+        /// </summary>
+        private System.Windows.Forms.PictureBox pictureBox20_9;
+        private System.Windows.Forms.PictureBox pictureBox20_8;
+        private System.Windows.Forms.PictureBox pictureBox20_7;
+        private System.Windows.Forms.PictureBox pictureBox20_6;
+        private System.Windows.Forms.PictureBox pictureBox20_5;
+        private System.Windows.Forms.PictureBox pictureBox20_4;
+        private System.Windows.Forms.PictureBox pictureBox20_3;
+        private System.Windows.Forms.PictureBox pictureBox20_2;
+        private System.Windows.Forms.PictureBox pictureBox20_1;
+        private System.Windows.Forms.PictureBox pictureBox19_9;
+        private System.Windows.Forms.PictureBox pictureBox19_8;
+        private System.Windows.Forms.PictureBox pictureBox19_7;
+        private System.Windows.Forms.PictureBox pictureBox19_6;
+        private System.Windows.Forms.PictureBox pictureBox19_5;
+        private System.Windows.Forms.PictureBox pictureBox19_4;
+        private System.Windows.Forms.PictureBox pictureBox19_3;
+        private System.Windows.Forms.PictureBox pictureBox19_2;
+        private System.Windows.Forms.PictureBox pictureBox19_1;
+        private System.Windows.Forms.PictureBox pictureBox18_9;
+        private System.Windows.Forms.PictureBox pictureBox18_8;
+        private System.Windows.Forms.PictureBox pictureBox18_7;
+        private System.Windows.Forms.PictureBox pictureBox18_6;
+        private System.Windows.Forms.PictureBox pictureBox18_5;
+        private System.Windows.Forms.PictureBox pictureBox18_4;
+        private System.Windows.Forms.PictureBox pictureBox18_3;
+        private System.Windows.Forms.PictureBox pictureBox18_2;
+        private System.Windows.Forms.PictureBox pictureBox18_1;
+        private System.Windows.Forms.PictureBox pictureBox17_9;
+        private System.Windows.Forms.PictureBox pictureBox17_8;
+        private System.Windows.Forms.PictureBox pictureBox17_7;
+        private System.Windows.Forms.PictureBox pictureBox17_6;
+        private System.Windows.Forms.PictureBox pictureBox17_5;
+        private System.Windows.Forms.PictureBox pictureBox17_4;
+        private System.Windows.Forms.PictureBox pictureBox17_3;
+        private System.Windows.Forms.PictureBox pictureBox17_2;
+        private System.Windows.Forms.PictureBox pictureBox17_1;
+        /// <summary>
+        /// Columns 10 to 12 are declared in their own block for every row. They are still part of
+        /// the same grid, so code that walks a full row must cover all 12 columns, not just 1 to 9.
+        /// </summary>
+        private System.Windows.Forms.PictureBox pictureBox20_12;
+        private System.Windows.Forms.PictureBox pictureBox20_11;
+        private System.Windows.Forms.PictureBox pictureBox20_10;
+        private System.Windows.Forms.PictureBox pictureBox19_12;
+        private System.Windows.Forms.PictureBox pictureBox19_11;
+        private System.Windows.Forms.PictureBox pictureBox19_10;
+        private System.Windows.Forms.PictureBox pictureBox18_12;
+        private System.Windows.Forms.PictureBox pictureBox18_11;
+        private System.Windows.Forms.PictureBox pictureBox18_10;
+        private System.Windows.Forms.PictureBox pictureBox17_12;
+        private System.Windows.Forms.PictureBox pictureBox17_11;
+        private System.Windows.Forms.PictureBox pictureBox17_10;
+        private System.Windows.Forms.PictureBox pictureBox16_12;
+        private System.Windows.Forms.PictureBox pictureBox16_11;
+        private System.Windows.Forms.PictureBox pictureBox16_10;
+        private System.Windows.Forms.PictureBox pictureBox15_12;
+        private System.Windows.Forms.PictureBox pictureBox15_11;
+        private System.Windows.Forms.PictureBox pictureBox15_10;
+        private System.Windows.Forms.PictureBox pictureBox14_12;
+        private System.Windows.Forms.PictureBox pictureBox14_11;
+        private System.Windows.Forms.PictureBox pictureBox14_10;
+        private System.Windows.Forms.PictureBox pictureBox13_12;
+        private System.Windows.Forms.PictureBox pictureBox13_11;
+        private System.Windows.Forms.PictureBox pictureBox13_10;
+        private System.Windows.Forms.PictureBox pictureBox12_12;
+        private System.Windows.Forms.PictureBox pictureBox12_11;
+        private System.Windows.Forms.PictureBox pictureBox12_10;
+        private System.Windows.Forms.PictureBox pictureBox11_12;
+        private System.Windows.Forms.PictureBox pictureBox11_11;
+        private System.Windows.Forms.PictureBox pictureBox11_10;
+        private System.Windows.Forms.PictureBox pictureBox10_12;
+        private System.Windows.Forms.PictureBox pictureBox10_11;
+        private System.Windows.Forms.PictureBox pictureBox10_10;
+        private System.Windows.Forms.PictureBox pictureBox9_12;
+        private System.Windows.Forms.PictureBox pictureBox9_11;
+        private System.Windows.Forms.PictureBox pictureBox9_10;
+        private System.Windows.Forms.PictureBox pictureBox8_12;
+        private System.Windows.Forms.PictureBox pictureBox8_11;
+        private System.Windows.Forms.PictureBox pictureBox8_10;
+        private System.Windows.Forms.PictureBox pictureBox7_12;
+        private System.Windows.Forms.PictureBox pictureBox7_11;
+        private System.Windows.Forms.PictureBox pictureBox7_10;
+        private System.Windows.Forms.PictureBox pictureBox6_12;
+        private System.Windows.Forms.PictureBox pictureBox6_11;
+        private System.Windows.Forms.PictureBox pictureBox6_10;
+        private System.Windows.Forms.PictureBox pictureBox5_12;
+        private System.Windows.Forms.PictureBox pictureBox5_11;
+        private System.Windows.Forms.PictureBox pictureBox5_10;
+        private System.Windows.Forms.PictureBox pictureBox4_12;
+        private System.Windows.Forms.PictureBox pictureBox4_11;
+        private System.Windows.Forms.PictureBox pictureBox4_10;
+        private System.Windows.Forms.PictureBox pictureBox3_12;
+        private System.Windows.Forms.PictureBox pictureBox3_11;
+        private System.Windows.Forms.PictureBox pictureBox3_10;
+        private System.Windows.Forms.PictureBox pictureBox2_12;
+        private System.Windows.Forms.PictureBox pictureBox2_11;
+        private System.Windows.Forms.PictureBox pictureBox2_10;
+        private System.Windows.Forms.PictureBox pictureBox1_12;
+        private System.Windows.Forms.PictureBox pictureBox1_11;
+        private System.Windows.Forms.PictureBox pictureBox1_10;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        /// <summary>
+        /// This strip and contextMenuStrip3 each carry their own items, even where the actions
+        /// overlap.
+        /// </summary>
+        private System.Windows.Forms.ToolStripMenuItem новаяИграToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem выходToolStripMenuItem;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip2;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip3;
+        private System.Windows.Forms.ToolStripMenuItem начатьИгруToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem имяИгрокаToolStripMenuItem;
+        /// <summary>
+        /// This is a second exit item and not a reuse of выходToolStripMenuItem. A ToolStripItem
+        /// can belong to only one strip at a time, so adding the same item to a second strip would
+        /// remove it from the first.
+        /// </summary>
+        private System.Windows.Forms.ToolStripMenuItem выходToolStripMenuItem1;
+        private System.Windows.Forms.ToolStrip toolStrip1;
+        private System.Windows.Forms.ToolStripLabel toolStripLabel1;
+        private System.Windows.Forms.ToolStripLabel toolStripLabel2;
+        private System.Windows.Forms.ToolStripLabel toolStripLabel3;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label6;
+        /// <summary>
+        /// This picture box has no row_column suffix, so it is not one of the grid cells.
+        /// </summary>
+        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.Label label7;
+        /// <summary>
+        /// These string fields have no initializer, so they are null until assigned. Code that
+        /// reads them before then must allow for null.
+        /// </summary>
+        string result_score;
+        string result_name;
+        /// <summary>
+        /// Field initializers run only once, when the form is constructed. Starting a new game on
+        /// the same form does not restore these starting values unless code assigns them again.
+        /// </summary>
+        int z = 0;
+        int gl_x = 0;
+        /// <summary>
+        /// This is an int rather than a bool, so any check on it depends on the exact values
+        /// assigned, not only on zero versus non-zero.
+        /// </summary>
+        int game_over = 0;
+
+        string name_player;
+
+
+        /// <summary>
+        /// Starts at -10 rather than 0. Like the other initializers, this value applies only to the
+        /// first game on a given form instance.
+        /// </summary>
+        int summa=-10;
+        int kol_figure=0;
+        
+        /// <summary>
+        /// The disposing flag is true when Dispose is called from code and false when it runs from
+        /// the finalizer. Managed components are released only in the first case, because during
+        /// finalization they may already have been collected.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            // The base call must stay in place and run after the container is released, so that
+            // the form can free its window handle and the controls in its Controls collection.
+            base.Dispose(disposing);
+        }
+    }
+}
