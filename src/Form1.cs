@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
@@ -10,12 +11,19 @@ namespace _22
         /// <summary>
         /// Holds the components registered with the form; Dispose below releases them together. It
         /// can stay null when nothing was registered, which is why Dispose checks it before use.
+        /// Timers and context menus are created with this container, so disposing it releases them
+        /// together.
         /// </summary>
         private System.ComponentModel.IContainer components;
         /// <summary>
         /// Each grid cell has its own field, named pictureBox{row}_{column}. The row runs from 1 to
         /// 20 and the column from 1 to 12, both counted from 1, so the grid has 240 cells. For
         /// example, pictureBox20_12 is the cell in row 20, column 12.
+        /// Each cell is 25×25 at x = 25 + (C−1)·24, y = 31 + (R−1)·24, so neighbouring cells overlap
+        /// by one pixel. For example, pictureBox20_12 sits at (289, 487), and its bottom edge at 512
+        /// stays inside the 540-high client area. Column-one cells and pictureBox1_2 get the form's
+        /// MenuHighlight back colour and zero margin. Only pictureBox1_1 and pictureBox1_2 have Click
+        /// handlers.
         /// </summary>
         private System.Windows.Forms.PictureBox pictureBox1_1;
         private System.Windows.Forms.PictureBox pictureBox1_2;
@@ -167,13 +175,19 @@ namespace _22
         /// System.Windows.Forms are imported, and each declares a Timer. Without the namespace the
         /// compiler cannot tell which one is meant. This Windows Forms timer raises Tick on the UI
         /// thread, so tick handlers can change the picture boxes directly.
+        /// Ticks every 500 ms once enabled.
         /// </summary>
         private System.Windows.Forms.Timer timer1;
+        /// <summary>
+        /// No Interval is set here, so this timer ticks at the Timer default of 100 ms.
+        /// </summary>
         private System.Windows.Forms.Timer timer2;
         private System.Windows.Forms.Label label3;
         /// <summary>
         /// Rows 17 to 20 are declared here, away from rows 1 to 16. The order in which fields are
         /// declared has no effect on the grid; only the row and column in each name place a cell.
+        /// Columns 1 to 9 follow at the same 24-pixel spacing, and columns 10 to 12 continue
+        /// directly to their right.
         /// </summary>
         private System.Windows.Forms.PictureBox pictureBox20_9;
         private System.Windows.Forms.PictureBox pictureBox20_8;
@@ -294,15 +308,25 @@ namespace _22
         /// remove it from the first.
         /// </summary>
         private System.Windows.Forms.ToolStripMenuItem выходToolStripMenuItem1;
+        /// <summary>
+        /// Its three labels have Click handlers, in order, for starting a game, changing the player
+        /// name and quitting.
+        /// </summary>
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripLabel toolStripLabel1;
         private System.Windows.Forms.ToolStripLabel toolStripLabel2;
         private System.Windows.Forms.ToolStripLabel toolStripLabel3;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label5;
+        /// <summary>
+        /// The caption's line break and leading spaces place its second line under the middle of
+        /// the first.
+        /// </summary>
         private System.Windows.Forms.Label label6;
         /// <summary>
         /// This picture box has no row_column suffix, so it is not one of the grid cells.
+        /// Full-window background image loaded from the form's resources. It is separate from the
+        /// grid cell pictureBox1_1.
         /// </summary>
         private System.Windows.Forms.PictureBox pictureBox1;
         private System.Windows.Forms.Label label7;
@@ -333,6 +357,52 @@ namespace _22
         /// </summary>
         int summa=-10;
         int kol_figure=0;
+        /// <summary>
+        /// Стакан: stakan[строка, столбец], строки 1..20 сверху вниз, столбцы 1..12 слева направо,
+        /// индекс 0 не используется. 3 - пустая клетка, 5 - падающая фигура, 1 - упавший блок.
+        /// </summary>
+        int[,] stakan = new int[21, 13];
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+        }
+
+        private void Form1_KeyDown(object sender, KeyEventArgs e)
+        {
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void timer2_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void toolStripLabel1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void toolStripLabel2_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void toolStripLabel3_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pictureBox1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pictureBox2_Click(object sender, EventArgs e)
+        {
+        }
         
         /// <summary>
         /// The disposing flag is true when Dispose is called from code and false when it runs from
