@@ -1,9 +1,11 @@
 using System;
 using System.ComponentModel;
+using System.IO;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using System.Threading;
 using System.Media;
+using Microsoft.VisualBasic;
 namespace _22
 {
     public partial class Form1 : Form
@@ -363,6 +365,23 @@ namespace _22
         /// </summary>
         int[,] stakan = new int[21, 13];
 
+        /// <summary>
+        /// Семь фигур (I, O, T, S, Z, J, L; z - номер фигуры), по четыре клетки "строка, столбец"
+        /// в строках 1 и 2 посередине столбцов 1..10. Первая клетка - центр поворота (gl_y, gl_x).
+        /// </summary>
+        static readonly int[][] figury =
+        {
+            new[] { 1, 5, 1, 4, 1, 6, 1, 7 },
+            new[] { 1, 5, 1, 6, 2, 5, 2, 6 },
+            new[] { 1, 5, 1, 4, 1, 6, 2, 5 },
+            new[] { 1, 5, 1, 6, 2, 4, 2, 5 },
+            new[] { 1, 5, 1, 4, 2, 5, 2, 6 },
+            new[] { 1, 5, 1, 4, 1, 6, 2, 6 },
+            new[] { 1, 5, 1, 4, 1, 6, 2, 4 },
+        };
+        Random rnd = new Random();
+        int gl_y = 0;
+
         public Form1()
         {
             InitializeComponent();
@@ -370,30 +389,196 @@ namespace _22
 
         private void Form1_Load(object sender, EventArgs e)
         {
+            name_player = "Игрок";
+            label1.Text = name_player;
+            label3.Text = "";
+            label2.Text = "";
+            // лучший результат: имя и очки, по строке
+            if (File.Exists("result.txt"))
+            {
+                string[] stroki = File.ReadAllLines("result.txt");
+                result_name = stroki[0];
+                result_score = stroki[1];
+            }
+            label4.Text = result_name;
+            label5.Text = result_score;
+            poryadok_okon();
+        }
+
+        /// <summary>
+        /// Mono не ставит на место окно метки, пока её текст пуст, и она оказывается под клетками
+        /// стакана. Возвращает порядок дизайнера (добавленный раньше - впереди), чтобы метки
+        /// лежали поверх столбцов 11 и 12; вызывается после того, как метки получили текст.
+        /// </summary>
+        private void poryadok_okon()
+        {
+            Control[] poryadok = new Control[Controls.Count];
+            Controls.CopyTo(poryadok, 0);
+            for (int i = poryadok.Length - 1; i >= 0; i--)
+                poryadok[i].BringToFront();
         }
 
         private void Form1_KeyDown(object sender, KeyEventArgs e)
         {
+            if (!timer1.Enabled) // игра не идёт
+                return;
+            if (e.KeyCode == Keys.Left)
+                sdvig(0, -1, false);
+            if (e.KeyCode == Keys.Right)
+                sdvig(0, 1, false);
+            if (e.KeyCode == Keys.Up && z != 1) // квадрат O не поворачивается
+                sdvig(0, 0, true);
+            if (e.KeyCode == Keys.Down) // бросок: timer2 опускает фигуру до приземления
+                timer2.Start();
         }
 
         private void timer1_Tick(object sender, EventArgs e)
         {
+            shag();
         }
 
         private void timer2_Tick(object sender, EventArgs e)
         {
+            shag();
         }
 
+        // Начать игру
         private void toolStripLabel1_Click(object sender, EventArgs e)
         {
+            for (int i = 1; i <= 20; i++)
+                for (int j = 1; j <= 10; j++)
+                    stakan[i, j] = 3;
+            summa = -10;
+            kol_figure = 0;
+            game_over = 0;
+            pictureBox1.Visible = false;
+            label2.Text = "";
+            timer2.Stop();
+            novaya_figura();
+            timer1.Start();
         }
 
+        /// <summary>
+        /// Переносит падающую фигуру (клетки 5) на dy строк и dx столбцов или, при povorot,
+        /// поворачивает её на четверть оборота вокруг (gl_y, gl_x). Если новая клетка выходит из
+        /// столбцов 1..10 или строк 1..20 или занята упавшим блоком, ничего не меняет и
+        /// возвращает false.
+        /// </summary>
+        private bool sdvig(int dy, int dx, bool povorot)
+        {
+            int[] nov = new int[8];
+            int n = 0;
+            for (int i = 1; i <= 20; i++)
+                for (int j = 1; j <= 10; j++)
+                    if (stakan[i, j] == 5)
+                    {
+                        int y = povorot ? gl_y + (j - gl_x) : i + dy;
+                        int x = povorot ? gl_x - (i - gl_y) : j + dx;
+                        if (y < 1 || y > 20 || x < 1 || x > 10 || stakan[y, x] == 1)
+                            return false;
+                        nov[n++] = y;
+                        nov[n++] = x;
+                    }
+            for (int i = 1; i <= 20; i++)
+                for (int j = 1; j <= 10; j++)
+                    if (stakan[i, j] == 5)
+                        stakan[i, j] = 3;
+            for (int k = 0; k < n; k += 2)
+                stakan[nov[k], nov[k + 1]] = 5;
+            gl_y += dy;
+            gl_x += dx;
+            ris_2();
+            ris_1();
+            return true;
+        }
+
+        /// <summary>
+        /// Один шаг падения (timer1 и timer2): фигура опускается на строку, а если не может -
+        /// приземляется, полные строки убираются (+100 за каждую) и появляется следующая фигура.
+        /// </summary>
+        private void shag()
+        {
+            if (sdvig(1, 0, false))
+                return;
+            timer2.Stop();
+            for (int i = 1; i <= 20; i++)
+                for (int j = 1; j <= 10; j++)
+                    if (stakan[i, j] == 5)
+                        stakan[i, j] = 1;
+            for (int i = 20; i >= 1; i--)
+            {
+                int polnaya = 0;
+                for (int j = 1; j <= 10; j++)
+                    if (stakan[i, j] == 1)
+                        polnaya++;
+                if (polnaya < 10)
+                    continue;
+                for (int k = i; k >= 1; k--)
+                    for (int j = 1; j <= 10; j++)
+                        stakan[k, j] = k > 1 ? stakan[k - 1, j] : 3;
+                summa += 100;
+                i++; // на место убранной строки опустилась следующая: проверить её ещё раз
+            }
+            novaya_figura();
+        }
+
+        /// <summary>
+        /// Ставит новую случайную фигуру в строки 1 и 2 (+10 к summa). Если её клетки заняты,
+        /// игра окончена.
+        /// </summary>
+        private void novaya_figura()
+        {
+            z = rnd.Next(figury.Length);
+            bool svobodno = true;
+            for (int k = 0; k < 8; k += 2)
+                if (stakan[figury[z][k], figury[z][k + 1]] == 1)
+                    svobodno = false;
+            if (svobodno)
+            {
+                gl_y = figury[z][0];
+                gl_x = figury[z][1];
+                summa += 10;
+                kol_figure++;
+                for (int k = 0; k < 8; k += 2)
+                    stakan[figury[z][k], figury[z][k + 1]] = 5;
+            }
+            else
+            {
+                timer1.Stop();
+                timer2.Stop();
+                game_over = 1;
+                label2.Text = "Игра окончена\nФигур: " + kol_figure;
+                if (result_score == null || summa > int.Parse(result_score))
+                {
+                    result_name = name_player;
+                    result_score = summa.ToString();
+                    label4.Text = result_name;
+                    label5.Text = result_score;
+                    File.WriteAllLines("result.txt", new[] { result_name, result_score });
+                }
+            }
+            label3.Text = summa.ToString();
+            poryadok_okon();
+            ris_2();
+            ris_1();
+        }
+
+        // Сменить имя
         private void toolStripLabel2_Click(object sender, EventArgs e)
         {
+            string imya = Interaction.InputBox("Введите имя игрока", "Сменить имя", name_player);
+            Focus(); // после окна ввода Mono не возвращает клавиши окну игры
+            if (imya != "")
+            {
+                name_player = imya;
+                label1.Text = name_player;
+            }
         }
 
+        // Выход
         private void toolStripLabel3_Click(object sender, EventArgs e)
         {
+            Close();
         }
 
         private void pictureBox1_Click(object sender, EventArgs e)
