@@ -17,9 +17,13 @@ namespace _22
         /// </summary>
         private void ris_1() // метод отрисовки
         {
-            // The first pass covers rows 1 to 19 and columns 1 to 10 for codes 1 and 5. Row 20 and
-            // columns 11 and 12 are never read here; they only receive a picture from the dot pass
-            // further down.
+            // The first pass covers rows 1 to 20 and columns 1 to 10 for codes 1 and 5. Columns 11
+            // and 12 are never read here; they only receive a picture from the dot pass further down.
+            if (stakan[1, 1] == 5)
+            {
+                pictureBox1_1.Image = Resource1.Image3;
+            }
+
             if (stakan[1, 1] == 1)
             {
                 // Each control name mirrors its index pair: stakan[R, C] drives pictureBoxR_C. For
@@ -123,7 +127,12 @@ namespace _22
             }
 
             // Row 2 repeats the row 1 pattern. Every row in this pass has the same shape, so a
-            // change to the code-to-image mapping has to be made in all 19 rows.
+            // change to the code-to-image mapping has to be made in all 20 rows.
+            if (stakan[2, 1] == 5)
+            {
+                pictureBox2_1.Image = Resource1.Image3;
+            }
+
             if (stakan[2, 1] == 1)
             {
                 pictureBox2_1.Image = Resource1.Image2;
@@ -216,6 +225,11 @@ namespace _22
             if (stakan[2, 10] == 1)
             {
                 pictureBox2_10.Image = Resource1.Image2;
+            }
+
+            if (stakan[3, 1] == 5)
+            {
+                pictureBox3_1.Image = Resource1.Image3;
             }
 
             if (stakan[3, 1] == 1)
@@ -312,6 +326,11 @@ namespace _22
                 pictureBox3_10.Image = Resource1.Image2;
             }
 
+            if (stakan[4, 1] == 5)
+            {
+                pictureBox4_1.Image = Resource1.Image3;
+            }
+
             if (stakan[4, 1] == 1)
             {
                 pictureBox4_1.Image = Resource1.Image2;
@@ -404,6 +423,11 @@ namespace _22
             if (stakan[4, 10] == 1)
             {
                 pictureBox4_10.Image = Resource1.Image2;
+            }
+
+            if (stakan[5, 1] == 5)
+            {
+                pictureBox5_1.Image = Resource1.Image3;
             }
 
             if (stakan[5, 1] == 1)
@@ -500,6 +524,11 @@ namespace _22
                 pictureBox5_10.Image = Resource1.Image2;
             }
 
+            if (stakan[6, 1] == 5)
+            {
+                pictureBox6_1.Image = Resource1.Image3;
+            }
+
             if (stakan[6, 1] == 1)
             {
                 pictureBox6_1.Image = Resource1.Image2;
@@ -592,6 +621,11 @@ namespace _22
             if (stakan[6, 10] == 1)
             {
                 pictureBox6_10.Image = Resource1.Image2;
+            }
+
+            if (stakan[7, 1] == 5)
+            {
+                pictureBox7_1.Image = Resource1.Image3;
             }
 
             if (stakan[7, 1] == 1)
@@ -688,6 +722,11 @@ namespace _22
                 pictureBox7_10.Image = Resource1.Image2;
             }
 
+            if (stakan[8, 1] == 5)
+            {
+                pictureBox8_1.Image = Resource1.Image3;
+            }
+
             if (stakan[8, 1] == 1)
             {
                 pictureBox8_1.Image = Resource1.Image2;
@@ -780,6 +819,11 @@ namespace _22
             if (stakan[8, 10] == 1)
             {
                 pictureBox8_10.Image = Resource1.Image2;
+            }
+
+            if (stakan[9, 1] == 5)
+            {
+                pictureBox9_1.Image = Resource1.Image3;
             }
 
             if (stakan[9, 1] == 1)
@@ -876,6 +920,11 @@ namespace _22
                 pictureBox9_10.Image = Resource1.Image2;
             }
 
+            if (stakan[10, 1] == 5)
+            {
+                pictureBox10_1.Image = Resource1.Image3;
+            }
+
             if (stakan[10, 1] == 1)
             {
                 pictureBox10_1.Image = Resource1.Image2;
@@ -968,6 +1017,11 @@ namespace _22
             if (stakan[10, 10] == 1)
             {
                 pictureBox10_10.Image = Resource1.Image2;
+            }
+
+            if (stakan[11, 1] == 5)
+            {
+                pictureBox11_1.Image = Resource1.Image3;
             }
 
             if (stakan[11, 1] == 1)
@@ -1064,6 +1118,11 @@ namespace _22
                 pictureBox11_10.Image = Resource1.Image2;
             }
 
+            if (stakan[12, 1] == 5)
+            {
+                pictureBox12_1.Image = Resource1.Image3;
+            }
+
             if (stakan[12, 1] == 1)
             {
                 pictureBox12_1.Image = Resource1.Image2;
@@ -1156,6 +1215,11 @@ namespace _22
             if (stakan[12, 10] == 1)
             {
                 pictureBox12_10.Image = Resource1.Image2;
+            }
+
+            if (stakan[13, 1] == 5)
+            {
+                pictureBox13_1.Image = Resource1.Image3;
             }
 
             if (stakan[13, 1] == 1)
@@ -1252,6 +1316,11 @@ namespace _22
                 pictureBox13_10.Image = Resource1.Image2;
             }
 
+            if (stakan[14, 1] == 5)
+            {
+                pictureBox14_1.Image = Resource1.Image3;
+            }
+
             if (stakan[14, 1] == 1)
             {
                 pictureBox14_1.Image = Resource1.Image2;
@@ -1344,6 +1413,11 @@ namespace _22
             if (stakan[14, 10] == 1)
             {
                 pictureBox14_10.Image = Resource1.Image2;
+            }
+
+            if (stakan[15, 1] == 5)
+            {
+                pictureBox15_1.Image = Resource1.Image3;
             }
 
             if (stakan[15, 1] == 1)
@@ -1440,6 +1514,11 @@ namespace _22
                 pictureBox15_10.Image = Resource1.Image2;
             }
 
+            if (stakan[16, 1] == 5)
+            {
+                pictureBox16_1.Image = Resource1.Image3;
+            }
+
             if (stakan[16, 1] == 1)
             {
                 pictureBox16_1.Image = Resource1.Image2;
@@ -1532,6 +1611,11 @@ namespace _22
             if (stakan[16, 10] == 1)
             {
                 pictureBox16_10.Image = Resource1.Image2;
+            }
+
+            if (stakan[17, 1] == 5)
+            {
+                pictureBox17_1.Image = Resource1.Image3;
             }
 
             if (stakan[17, 1] == 1)
@@ -1628,6 +1712,11 @@ namespace _22
                 pictureBox17_10.Image = Resource1.Image2;
             }
 
+            if (stakan[18, 1] == 5)
+            {
+                pictureBox18_1.Image = Resource1.Image3;
+            }
+
             if (stakan[18, 1] == 1)
             {
                 pictureBox18_1.Image = Resource1.Image2;
@@ -1722,8 +1811,11 @@ namespace _22
                 pictureBox18_10.Image = Resource1.Image2;
             }
 
-            // Row 19 is the last row this pass reads. Its bottom neighbour, row 20, is only
-            // checked for code 3.
+            if (stakan[19, 1] == 5)
+            {
+                pictureBox19_1.Image = Resource1.Image3;
+            }
+
             if (stakan[19, 1] == 1)
             {
                 pictureBox19_1.Image = Resource1.Image2;
@@ -1816,6 +1908,109 @@ namespace _22
             if (stakan[19, 10] == 1)
             {
                 pictureBox19_10.Image = Resource1.Image2;
+            }
+
+            // Row 20, the bottom of the well, is the last row this pass reads and the first read of
+            // row 20: a stakan with fewer than 21 rows fails here, after all earlier rows have been
+            // repainted.
+            if (stakan[20, 1] == 5)
+            {
+                pictureBox20_1.Image = Resource1.Image3;
+            }
+
+            if (stakan[20, 1] == 1)
+            {
+                pictureBox20_1.Image = Resource1.Image2;
+            }
+
+            if (stakan[20, 2] == 5)
+            {
+                pictureBox20_2.Image = Resource1.Image3;
+            }
+
+            if (stakan[20, 2] == 1)
+            {
+                pictureBox20_2.Image = Resource1.Image2;
+            }
+
+            if (stakan[20, 3] == 5)
+            {
+                pictureBox20_3.Image = Resource1.Image3;
+            }
+
+            if (stakan[20, 3] == 1)
+            {
+                pictureBox20_3.Image = Resource1.Image2;
+            }
+
+            if (stakan[20, 4] == 5)
+            {
+                pictureBox20_4.Image = Resource1.Image3;
+            }
+
+            if (stakan[20, 4] == 1)
+            {
+                pictureBox20_4.Image = Resource1.Image2;
+            }
+
+            if (stakan[20, 5] == 5)
+            {
+                pictureBox20_5.Image = Resource1.Image3;
+            }
+
+            if (stakan[20, 5] == 1)
+            {
+                pictureBox20_5.Image = Resource1.Image2;
+            }
+
+            if (stakan[20, 6] == 5)
+            {
+                pictureBox20_6.Image = Resource1.Image3;
+            }
+
+            if (stakan[20, 6] == 1)
+            {
+                pictureBox20_6.Image = Resource1.Image2;
+            }
+
+            if (stakan[20, 7] == 5)
+            {
+                pictureBox20_7.Image = Resource1.Image3;
+            }
+
+            if (stakan[20, 7] == 1)
+            {
+                pictureBox20_7.Image = Resource1.Image2;
+            }
+
+            if (stakan[20, 8] == 5)
+            {
+                pictureBox20_8.Image = Resource1.Image3;
+            }
+
+            if (stakan[20, 8] == 1)
+            {
+                pictureBox20_8.Image = Resource1.Image2;
+            }
+
+            if (stakan[20, 9] == 5)
+            {
+                pictureBox20_9.Image = Resource1.Image3;
+            }
+
+            if (stakan[20, 9] == 1)
+            {
+                pictureBox20_9.Image = Resource1.Image2;
+            }
+
+            if (stakan[20, 10] == 5)
+            {
+                pictureBox20_10.Image = Resource1.Image3;
+            }
+
+            if (stakan[20, 10] == 1)
+            {
+                pictureBox20_10.Image = Resource1.Image2;
             }
 
             //точки
@@ -2971,9 +3166,7 @@ namespace _22
                 pictureBox19_12.Image = Resource1.Image1;
             }
 
-            // This is the first read of row 20. The first index of stakan must reach 20, and index
-            // 0 in either dimension is never read by this method. A stakan smaller than 21 by 13
-            // fails here, after all earlier rows have been repainted.
+            // Row 20 of the dot pass. Index 0 in either dimension is never read by this method.
             if (stakan[20, 1] == 3)
             {
                 pictureBox20_1.Image = Resource1.Image1;

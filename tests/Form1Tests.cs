@@ -26,7 +26,25 @@ namespace _22.Tests
             form.Show();
         }
 
-        public void Dispose() => form.Dispose();
+        public void Dispose()
+        {
+            form.Dispose();
+            CellImages.SetValue(null, null);
+        }
+
+        /// <summary>
+        /// Картинки клеток Resource1, помеченные именем ресурса (Image1, Image2, Image3): заготовки
+        /// одинаково пусты, и иначе не видно, какую из них поставил ris_1.
+        /// </summary>
+        class NamedImages : System.Resources.ResourceManager
+        {
+            public override object GetObject(string name) => new System.Drawing.Bitmap(1, 1) { Tag = name };
+        }
+
+        static readonly FieldInfo CellImages =
+            typeof(Form1).Assembly.GetType("_22.Resource1").GetField("resourceMan", BindingFlags.NonPublic | BindingFlags.Static);
+        void NameImages() => CellImages.SetValue(null, new NamedImages());
+        string Picture(string box) => (string)Get<PictureBox>(box).Image.Tag;
 
         T Get<T>(string name) => (T)typeof(Form1).GetField(name, Closed).GetValue(form);
         void Set(string name, object value) => typeof(Form1).GetField(name, Closed).SetValue(form, value);
@@ -106,13 +124,17 @@ namespace _22.Tests
         [Fact]
         public void Tick_moves_the_figure_down_and_lands_it_on_the_floor()
         {
+            NameImages();
             Start();
             Put(2, 18, 5, 18, 4, 18, 6, 19, 5);
             Call("timer1_Tick");
             Assert.Equal("19,4 19,5 19,6 20,5", Cells(5));
+            Assert.Equal("Image3", Picture("pictureBox20_5"));
 
             Call("timer1_Tick");
             Assert.Equal("19,4 19,5 19,6 20,5", Cells(1));
+            Assert.Equal("Image2", Picture("pictureBox20_5"));
+            Assert.Equal("Image1", Picture("pictureBox20_4"));
             Assert.Equal(2, Get<int>("kol_figure"));
             Assert.Equal("10", Text("label3"));
             Assert.Equal(4, Cells(5).Split(' ').Length);
@@ -121,13 +143,16 @@ namespace _22.Tests
         [Fact]
         public void Left_and_right_move_the_figure_unless_a_wall_or_a_block_is_there()
         {
+            NameImages();
             Start();
             Put(2, 5, 2, 5, 1, 5, 3, 6, 2);
             Key(Keys.Right);
             Assert.Equal("5,2 5,3 5,4 6,3", Cells(5));
+            Assert.Equal("Image1", Picture("pictureBox5_1"));
             Key(Keys.Left);
             Key(Keys.Left);
             Assert.Equal("5,1 5,2 5,3 6,2", Cells(5));
+            Assert.Equal("Image3", Picture("pictureBox5_1"));
 
             Stakan[6, 3] = 1;
             Key(Keys.Right);
