@@ -2126,7 +2126,7 @@ namespace _22
             this.pictureBox1_2.SizeMode = PictureBoxSizeMode.StretchImage;
             this.pictureBox1_2.TabIndex = 1;
             this.pictureBox1_2.TabStop = false;
-            this.pictureBox1_2.Click += new EventHandler(this.pictureBox2_Click);
+            this.pictureBox1_2.Click += new EventHandler(this.pictureBox1_2_Click);
             this.pictureBox1_1.BackColor = SystemColors.MenuHighlight;
             this.pictureBox1_1.BackgroundImageLayout = ImageLayout.None;
             this.pictureBox1_1.Location = new Point(25, 31);
@@ -2136,7 +2136,7 @@ namespace _22
             this.pictureBox1_1.SizeMode = PictureBoxSizeMode.StretchImage;
             this.pictureBox1_1.TabIndex = 0;
             this.pictureBox1_1.TabStop = false;
-            this.pictureBox1_1.Click += new EventHandler(this.pictureBox1_Click);
+            this.pictureBox1_1.Click += new EventHandler(this.pictureBox1_1_Click);
             this.pictureBox1.Image = (Image) componentResourceManager.GetObject("pictureBox1.Image");
             this.pictureBox1.Location = new Point(0, 28);
             this.pictureBox1.Name = "pictureBox1";

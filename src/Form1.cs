@@ -581,11 +581,11 @@ namespace _22
             Close();
         }
 
-        private void pictureBox1_Click(object sender, EventArgs e)
+        private void pictureBox1_1_Click(object sender, EventArgs e)
         {
         }
 
-        private void pictureBox2_Click(object sender, EventArgs e)
+        private void pictureBox1_2_Click(object sender, EventArgs e)
         {
         }
         
