@@ -342,7 +342,7 @@ namespace _22
         /// Field initializers run only once, when the form is constructed. Starting a new game on
         /// the same form does not restore these starting values unless code assigns them again.
         /// </summary>
-        int z = 0;
+        int nomer_figury = 0;
         int gl_x = 0;
         /// <summary>
         /// This is an int rather than a bool, so any check on it depends on the exact values
@@ -366,8 +366,9 @@ namespace _22
         int[,] stakan = new int[21, 13];
 
         /// <summary>
-        /// Семь фигур (I, O, T, S, Z, J, L; z - номер фигуры), по четыре клетки "строка, столбец"
-        /// в строках 1 и 2 посередине столбцов 1..10. Первая клетка - центр поворота (gl_y, gl_x).
+        /// Семь фигур (I, O, T, S, Z, J, L; nomer_figury - номер фигуры), по четыре клетки
+        /// "строка, столбец" в строках 1 и 2 посередине столбцов 1..10. Первая клетка - центр
+        /// поворота (gl_y, gl_x).
         /// </summary>
         static readonly int[][] figury =
         {
@@ -426,7 +427,7 @@ namespace _22
                 sdvig(0, -1, false);
             if (e.KeyCode == Keys.Right)
                 sdvig(0, 1, false);
-            if (e.KeyCode == Keys.Up && z != 1) // квадрат O не поворачивается
+            if (e.KeyCode == Keys.Up && nomer_figury != 1) // квадрат O не поворачивается
                 sdvig(0, 0, true);
             if (e.KeyCode == Keys.Down) // бросок: timer2 опускает фигуру до приземления
                 timer2.Start();
@@ -528,19 +529,19 @@ namespace _22
         /// </summary>
         private void novaya_figura()
         {
-            z = rnd.Next(figury.Length);
+            nomer_figury = rnd.Next(figury.Length);
             bool svobodno = true;
             for (int k = 0; k < 8; k += 2)
-                if (stakan[figury[z][k], figury[z][k + 1]] == 1)
+                if (stakan[figury[nomer_figury][k], figury[nomer_figury][k + 1]] == 1)
                     svobodno = false;
             if (svobodno)
             {
-                gl_y = figury[z][0];
-                gl_x = figury[z][1];
+                gl_y = figury[nomer_figury][0];
+                gl_x = figury[nomer_figury][1];
                 summa += 10;
                 kol_figure++;
                 for (int k = 0; k < 8; k += 2)
-                    stakan[figury[z][k], figury[z][k + 1]] = 5;
+                    stakan[figury[nomer_figury][k], figury[nomer_figury][k + 1]] = 5;
             }
             else
             {

@@ -62,8 +62,8 @@ namespace _22.Tests
             string.Join(" ", from r in Enumerable.Range(1, 20) from c in Enumerable.Range(1, 10)
                              where Stakan[r, c] == code select r + "," + c);
 
-        /// <summary>Заменяет падающую фигуру на фигуру z из клеток "строка, столбец"; первая - центр поворота.</summary>
-        void Put(int z, params int[] cells)
+        /// <summary>Заменяет падающую фигуру на фигуру nomer_figury из клеток "строка, столбец"; первая - центр поворота.</summary>
+        void Put(int nomer_figury, params int[] cells)
         {
             for (int r = 1; r <= 20; r++)
                 for (int c = 1; c <= 10; c++)
@@ -71,7 +71,7 @@ namespace _22.Tests
                         Stakan[r, c] = 3;
             for (int k = 0; k < cells.Length; k += 2)
                 Stakan[cells[k], cells[k + 1]] = 5;
-            Set("z", z);
+            Set("nomer_figury", nomer_figury);
             Set("gl_y", cells[0]);
             Set("gl_x", cells[1]);
         }
