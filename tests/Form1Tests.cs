@@ -16,7 +16,7 @@ namespace _22.Tests
     /// </summary>
     public class Form1Tests : IDisposable
     {
-        const BindingFlags Closed = BindingFlags.NonPublic | BindingFlags.Instance;
+        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
         readonly Form1 form;
 
         public Form1Tests()
@@ -46,14 +46,14 @@ namespace _22.Tests
         void NameImages() => CellImages.SetValue(null, new NamedImages());
         string Picture(string box) => (string)Get<PictureBox>(box).Image.Tag;
 
-        T Get<T>(string name) => (T)typeof(Form1).GetField(name, Closed).GetValue(form);
-        void Set(string name, object value) => typeof(Form1).GetField(name, Closed).SetValue(form, value);
+        T Get<T>(string name) => (T)typeof(Form1).GetField(name, Private).GetValue(form);
+        void Set(string name, object value) => typeof(Form1).GetField(name, Private).SetValue(form, value);
         string Text(string label) => Get<Label>(label).Text;
         int[,] Stakan => Get<int[,]>("stakan");
         bool Running(string timer) => Get<Timer>(timer).Enabled;
 
         void Call(string handler, EventArgs e = null) =>
-            typeof(Form1).GetMethod(handler, Closed).Invoke(form, new object[] { form, e ?? EventArgs.Empty });
+            typeof(Form1).GetMethod(handler, Private).Invoke(form, new object[] { form, e ?? EventArgs.Empty });
         void Key(Keys key) => Call("Form1_KeyDown", new KeyEventArgs(key));
         void Start() => Call("toolStripLabel1_Click");
 
